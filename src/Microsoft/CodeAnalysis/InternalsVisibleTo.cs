@@ -7,7 +7,7 @@ namespace Microsoft.CodeAnalysis
     /// <summary>
     /// Declared here because netstandard2.0 lacks it; the compiler uses it to mark embedded types.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, Inherited = false)]
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
     internal sealed class EmbeddedAttribute : Attribute
     {
         public EmbeddedAttribute()
